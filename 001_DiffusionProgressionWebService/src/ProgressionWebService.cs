@@ -211,7 +211,7 @@ namespace Diffusion.Progression.Web.Service
 
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute ( "createTask", RequestElementName = "CreateTaskRequest", RequestNamespace = "http://message.v1.ws.progression.diffusion.cc", ResponseNamespace = "http://message.v1.ws.progression.diffusion.cc", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped )]
 		[return: System.Xml.Serialization.XmlElementAttribute ( "taskRef" )]
-		public RecordRef CreateTask ( Credentials credentials, Task task, Location location, [System.ComponentModel.DefaultValueAttribute ( false )] [System.Xml.Serialization.XmlAttributeAttribute ( )] bool dispatch )
+		public RecordRef CreateTask ( Credentials credentials, Task task, Location location, [System.Xml.Serialization.XmlAttributeAttribute ( )] bool dispatch )
 		{
 			object[] results = this.Invoke ( "CreateTask", new object[]
 			{

@@ -61,7 +61,7 @@ namespace ChangeMyDispo
             {
                 // Only statuses whose removed field is null are listed. The same credentials are
                 // reused for the later update.
-                var records = Program.ProgressionWebService.SearchRecords(Program.Credentials, RecordType.Disponibility, "removed IS NULL", null, null);
+                var records = Program.ProgressionWebService.SearchRecords(Program.Credentials, RecordType.Disponibility, "removed IS NULL", null, null, null);
                 foreach (Disponibility d in records)
                 {
                     dispoListBox.Items.Add(new DisponibilityItem() { Disponibility = d });
