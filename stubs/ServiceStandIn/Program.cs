@@ -65,6 +65,7 @@ namespace ServiceStandIn
                 Keep(r, TypeOf(r), (long)r.Attribute("Id"));
             lastId = records.Keys.Max();
 
+            Func<XElement, User, object> getRecords = (q, u) => new XElement(Msg + "records", Refs(q, "recordRefs").Select(r => Named(Find(r), Base + "Record")));
             operations = new Dictionary<string, Func<XElement, User, object>>()
             {
                 ["Login"] = (q, u) => Arg(q, "credentials"),
@@ -74,8 +75,8 @@ namespace ServiceStandIn
                     new XElement(Base + "HumanResourceRef", new XAttribute("Type", "HumanResource"), new XAttribute("Id", u.HumanResourceId))),
                 ["CreateRecord"] = (q, u) => RefTo(Msg + "recordRef", Keep(Arg(q, "record"), ++lastId)),
                 ["GetRecord"] = (q, u) => Named(Find(Arg(q, "recordRef")), Msg + "record"),
-                ["GetRecords"] = (q, u) => new XElement(Msg + "records", Refs(q, "recordRefs").Select(r => Named(Find(r), Base + "Record"))),
-                ["GetFilesData"] = (q, u) => new XElement(Msg + "records", Refs(q, "recordRefs").Select(r => Named(Find(r), Base + "Record"))),
+                ["GetRecords"] = getRecords,
+                ["GetFilesData"] = getRecords,
                 ["UpdateRecord"] = (q, u) => RefTo(Msg + "recordRef", Keep(Arg(q, "record"), IdOf(Find(Arg(q, "record"))))),
                 ["UpdateRecordField"] = (q, u) => SetField(Find(Arg(q, "recordRef")), Arg(q, "property")),
                 ["UpdateRecordFields"] = (q, u) =>
