@@ -300,8 +300,9 @@ namespace ServiceStandIn
         static object SetField(XElement record, XElement property)
         {
             string name = (string)property.Attribute("Name"), value = (string)property.Attribute("Value") ?? "";
-            if (ElementOf(record, name) != null)
-                ElementOf(record, name).Value = value;
+            XElement element = ElementOf(record, name);
+            if (element != null)
+                element.Value = value;
             else
                 record.SetAttributeValue(AttributeOf(record, name)?.Name ?? name, value);
             return null;
