@@ -56,6 +56,7 @@ namespace ChangeMyDispo
             // Modal, so the search below only runs after the login dialog closes, whatever way it
             // closed.
             loginForm.ShowDialog();
+            loginForm.Dispose();
 
             try
             {
