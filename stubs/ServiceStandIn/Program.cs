@@ -62,7 +62,7 @@ namespace ServiceStandIn
             foreach (XElement u in data.Elements("user"))
                 Users.Add(new User() { Name = (string)u.Attribute("name"), Password = (string)u.Attribute("password"), HumanResourceId = (long)u.Attribute("humanResource") });
             foreach (XElement r in data.Elements(Base + "Record"))
-                Keep(r, TypeOf(r), (long)r.Attribute("Id"));
+                Keep(r, (long)r.Attribute("Id"));
             lastId = records.Keys.Max();
 
             Func<XElement, User, object> getRecords = (q, u) => new XElement(Msg + "records", Refs(q, "recordRefs").Select(r => Named(Find(r), Base + "Record")));
