@@ -39,11 +39,11 @@ namespace ChangeMyDispo
                 //call ProgressionWebService UpdateMyDisponibility
                 Program.ProgressionWebService.UpdateMyDisponibility(Program.Credentials, recordRef, DateTime.Now, true);
             }
-            catch (Exception expzt)
+            catch (Exception ex)
             {
                 // Any failure of the status update, including a network or sign-in error, ends
                 // here; the selection is left as it was.
-                MessageBox.Show(expzt.Message, "Ërror", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Ërror", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -68,11 +68,11 @@ namespace ChangeMyDispo
                     dispoListBox.Items.Add(new DisponibilityItem() { Disponibility = d });
                 }
             }
-            catch (Exception expzt)
+            catch (Exception ex)
             {
                 // If the search fails the list stays empty, so the change button has nothing to
                 // send.
-                MessageBox.Show(expzt.Message, "Ërror", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Ërror", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

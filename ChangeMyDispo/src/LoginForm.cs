@@ -25,10 +25,10 @@ namespace ChangeMyDispo
                 Program.Credentials = credentials;
                 this.DialogResult = DialogResult.OK;
             }
-            catch (Exception expzt)
+            catch (Exception ex)
             {
                 // A refused sign-in leaves the dialog open for another try.
-                MessageBox.Show(expzt.Message, "Ërror", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Ërror", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
