@@ -169,7 +169,7 @@ namespace Diffusion.Progression.Web.Service
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute ( "acknowledgeTasks", RequestElementName = "AcknowledgeTasksRequest", RequestNamespace = "http://message.v1.ws.progression.diffusion.cc", ResponseNamespace = "http://message.v1.ws.progression.diffusion.cc", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped )]
 		public void AcknowledgeTasks ( Credentials credentials, [System.Xml.Serialization.XmlArrayItemAttribute ( Namespace = "http://base.v1.ws.progression.diffusion.cc", IsNullable = false )] RecordRef[] taskRefs, [System.Xml.Serialization.XmlAttributeAttribute ( )] System.DateTime datetime, [System.Xml.Serialization.XmlAttributeAttribute ( )] AcknowledgeType acknowledgeType, [System.Xml.Serialization.XmlAttributeAttribute ( )] [System.Xml.Serialization.XmlIgnoreAttribute ( )] bool acknowledgeTypeSpecified )
 		{
-			object[] results = this.Invoke ( "AcknowledgeTasks", new object[]
+			this.Invoke ( "AcknowledgeTasks", new object[]
 			{
 				credentials,
 				taskRefs,
@@ -255,7 +255,7 @@ namespace Diffusion.Progression.Web.Service
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute ( "deleteRecord", RequestElementName = "DeleteRecordRequest", RequestNamespace = "http://message.v1.ws.progression.diffusion.cc", ResponseNamespace = "http://message.v1.ws.progression.diffusion.cc", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped )]
 		public void DeleteRecord ( Credentials credentials, RecordRef recordRef )
 		{
-			object[] results = this.Invoke ( "DeleteRecord", new object[]
+			this.Invoke ( "DeleteRecord", new object[]
 			{
 				credentials,
 				recordRef
@@ -497,7 +497,7 @@ namespace Diffusion.Progression.Web.Service
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute ( "updateRecordField", RequestElementName = "UpdateRecordFieldRequest", RequestNamespace = "http://message.v1.ws.progression.diffusion.cc", ResponseNamespace = "http://message.v1.ws.progression.diffusion.cc", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped )]
 		public void UpdateRecordField ( Credentials credentials, RecordRef recordRef, RecordFieldType recordFieldType, Property property )
 		{
-			object[] results = this.Invoke ( "UpdateRecordField", new object[]
+			this.Invoke ( "UpdateRecordField", new object[]
 			{
 				credentials,
 				recordRef,
@@ -538,7 +538,7 @@ namespace Diffusion.Progression.Web.Service
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute ( "updateRecordFields", RequestElementName = "UpdateRecordFieldsRequest", RequestNamespace = "http://message.v1.ws.progression.diffusion.cc", ResponseNamespace = "http://message.v1.ws.progression.diffusion.cc", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped )]
 		public void UpdateRecordFields ( Credentials credentials, RecordRef recordRef, [System.Xml.Serialization.XmlArrayItemAttribute ( Namespace = "http://base.v1.ws.progression.diffusion.cc", IsNullable = false )] RecordField[] recordFields )
 		{
-			object[] results = this.Invoke ( "UpdateRecordFields", new object[]
+			this.Invoke ( "UpdateRecordFields", new object[]
 			{
 				credentials,
 				recordRef,
@@ -897,7 +897,7 @@ namespace Diffusion.Progression.Web.Service
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute ( "logout", RequestElementName = "LogoutRequest", RequestNamespace = "http://message.v1.ws.progression.diffusion.cc", ResponseNamespace = "http://message.v1.ws.progression.diffusion.cc", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped )]
 		public void Logout ( Credentials credentials )
 		{
-			object[] results = this.Invoke ( "Logout", new object[]
+			this.Invoke ( "Logout", new object[]
 			{
 				credentials
 			} );
@@ -1071,7 +1071,7 @@ namespace Diffusion.Progression.Web.Service
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute ( "updateMyDisponibility", RequestElementName = "UpdateMyDisponibilityRequest", RequestNamespace = "http://message.v1.ws.progression.diffusion.cc", ResponseNamespace = "http://message.v1.ws.progression.diffusion.cc", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped )]
 		public void UpdateMyDisponibility ( Credentials credentials, RecordRef disponibilityRef, System.DateTime timestamp, [System.Xml.Serialization.XmlIgnoreAttribute ( )] bool timestampSpecified )
 		{
-			object[] results = this.Invoke ( "UpdateMyDisponibility", new object[]
+			this.Invoke ( "UpdateMyDisponibility", new object[]
 			{
 				credentials,
 				disponibilityRef,
@@ -1112,7 +1112,7 @@ namespace Diffusion.Progression.Web.Service
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute ( "updateMyLocation", RequestElementName = "UpdateMyLocationRequest", RequestNamespace = "http://message.v1.ws.progression.diffusion.cc", ResponseNamespace = "http://message.v1.ws.progression.diffusion.cc", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped )]
 		public void UpdateMyLocation ( Credentials credentials, Location location )
 		{
-			object[] results = this.Invoke ( "UpdateMyLocation", new object[]
+			this.Invoke ( "UpdateMyLocation", new object[]
 			{
 				credentials,
 				location
